@@ -1,0 +1,20 @@
+namespace renbeZo.ValidationTypes.FormVersion.v232
+{
+    using System.Xml.Serialization;
+    using renbeZo.Common.Validation.ValidationTypeClasses;
+    using System.Collections.Generic;
+    public partial class KontaktneInformacie : ValidationSectionBase
+    {
+        public List<Telefon> Telefon
+        {
+            get => _Telefon;
+            set => _Telefon = value;
+        }
+
+        public List<EmailWeb> EmailWeb
+        {
+            get => _EmailWeb;
+            set => _EmailWeb = value;
+        }
+    }
+}

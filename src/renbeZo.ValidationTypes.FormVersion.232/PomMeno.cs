@@ -1,0 +1,13 @@
+namespace renbeZo.ValidationTypes.FormVersion.v232
+{
+    using System.Xml.Serialization;
+    using renbeZo.Common.Validation.ValidationTypeClasses;
+    public partial class PomMeno : ValidationSectionBase
+    {
+        public string GivenName
+        {
+            get => _GivenName;
+            set => _GivenName = value;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace renbeZo.ValidationTypes.FormVersion.v232
+{
+    using System.Xml.Serialization;
+    using renbeZo.Common.Validation.ValidationTypeClasses;
+    public partial class PomPriezvisko : ValidationSectionBase
+    {
+        public string FamilyName
+        {
+            get => _FamilyName;
+            set => _FamilyName = value;
+        }
+    }
+}

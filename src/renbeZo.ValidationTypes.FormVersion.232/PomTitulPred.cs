@@ -1,0 +1,19 @@
+namespace renbeZo.ValidationTypes.FormVersion.v232
+{
+    using System.Xml.Serialization;
+    using renbeZo.Common.Validation.ValidationTypeClasses;
+    public partial class PomTitulPred : ValidationSectionBase
+    {
+        public string Affix
+        {
+            get => _Affix;
+            set => _Affix = value;
+        }
+
+        public string AffixItemName
+        {
+            get => _AffixItemName;
+            set => _AffixItemName = value;
+        }
+    }
+}
