@@ -5,6 +5,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using System.Collections.Generic;
     public partial class AdresaTrvalehoBydliskaZiadatela : ValidationSectionBase
     {
+        private string _StreetName;
+        private string _PostalCode;
+        private string _Country;
+        private string _CountryItemName;
+        private string _Okres;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Municipality;
+        private List<PomSupOrientCis> _PomSupOrientCis;
+        private string _MunicipalityNonCodeList;
+        private string _MunicipalityItemName;
+        private string _Kraj;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+
         public string StreetName
         {
             get => _StreetName;

@@ -4,6 +4,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class DovodZiadosti : ValidationSectionBase
     {
+        private string _SkoliacaOrganizacia;
+        private string _SkoliacaOrganizaciaItemName;
+
         public string SkoliacaOrganizacia
         {
             get => _SkoliacaOrganizacia;

@@ -4,6 +4,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class EmailWeb : ValidationSectionBase
     {
+        private string _Address;
+        private string _AddressWeb;
+
         public string Address
         {
             get => _Address;

@@ -5,6 +5,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using System.Collections.Generic;
     public partial class KontaktneInformacie : ValidationSectionBase
     {
+        private List<Telefon> _Telefon;
+        private List<EmailWeb> _EmailWeb;
+
         public List<Telefon> Telefon
         {
             get => _Telefon;

@@ -5,6 +5,17 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using System.Collections.Generic;
     public partial class OsobneUdajeZiadatela : ValidationSectionBase
     {
+        private List<PomMeno> _PomMeno;
+        private string _DateOfBirth;
+        private string _PlaceOfBirth;
+        private List<PomTitulPred> _PomTitulPred;
+        private string _PlaceOfBirthNonCodeList;
+        private string _PlaceOfBirthItemName;
+        private string _Citizenship;
+        private List<PomPriezvisko> _PomPriezvisko;
+        private List<PomTitulZa> _PomTitulZa;
+        private string _CitizenshipItemName;
+
         public List<PomMeno> PomMeno
         {
             get => _PomMeno;

@@ -4,6 +4,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PomMeno : ValidationSectionBase
     {
+        private string _GivenName;
+
         public string GivenName
         {
             get => _GivenName;

@@ -4,6 +4,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PomPriezvisko : ValidationSectionBase
     {
+        private string _FamilyName;
+
         public string FamilyName
         {
             get => _FamilyName;

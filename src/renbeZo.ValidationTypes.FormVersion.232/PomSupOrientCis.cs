@@ -4,6 +4,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PomSupOrientCis : ValidationSectionBase
     {
+        private string _BuildingNumber;
+        private string _Lbl_Lomitko;
+        private string _PomPropertyRegistrationNumber;
+
         public string BuildingNumber
         {
             get => _BuildingNumber;

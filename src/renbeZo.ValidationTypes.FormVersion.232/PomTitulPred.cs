@@ -4,6 +4,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PomTitulPred : ValidationSectionBase
     {
+        private string _Affix;
+        private string _AffixItemName;
+
         public string Affix
         {
             get => _Affix;

@@ -4,6 +4,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PomTitulZa : ValidationSectionBase
     {
+        private string _Affix1;
+        private string _Affix1ItemName;
+
         public string Affix1
         {
             get => _Affix1;

@@ -4,6 +4,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _NadpisZiadosti;
+        private string _lblVolnyRiadok;
+
         public string NadpisZiadosti
         {
             get => _NadpisZiadosti;

@@ -4,6 +4,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using renbeZo.Common.Validation.ValidationTypeClasses;
     public partial class Telefon : ValidationSectionBase
     {
+        private string _TelephoneType;
+        private string _TelephoneTypeItemName;
+        private string _FormattedNumber;
+
         public string TelephoneType
         {
             get => _TelephoneType;

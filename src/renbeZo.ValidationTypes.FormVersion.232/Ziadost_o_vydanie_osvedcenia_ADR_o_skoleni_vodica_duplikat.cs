@@ -5,6 +5,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v232
     using System.Collections.Generic;
     public partial class Ziadost_o_vydanie_osvedcenia_ADR_o_skoleni_vodica_duplikat : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<OsobneUdajeZiadatela> _OsobneUdajeZiadatela;
+        private List<AdresaTrvalehoBydliskaZiadatela> _AdresaTrvalehoBydliskaZiadatela;
+        private List<KontaktneInformacie> _KontaktneInformacie;
+        private List<DovodZiadosti> _DovodZiadosti;
+
         public List<PrvaSekcia> PrvaSekcia
         {
             get => _PrvaSekcia;

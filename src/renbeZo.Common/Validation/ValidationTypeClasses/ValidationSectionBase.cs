@@ -1,0 +1,6 @@
+namespace renbeZo.Common.Validation.ValidationTypeClasses
+{
+    public abstract class ValidationSectionBase
+    {
+    }
+}
