@@ -3,7 +3,6 @@ namespace renbeZo.ValidationTypes.FormVersion.v232.Example
     using System;
     using System.IO;
     using System.Xml.Serialization;
-    using renbeZo.ValidationTypes.FormVersion.v232;
     public static class Program
     {
         public static void Main(string[] args)

@@ -3,7 +3,6 @@ namespace renbeZo.ValidationTypes.FormVersion.v232.Tests
     using System.IO;
     using System.Xml.Linq;
     using System.Xml.Serialization;
-    using renbeZo.ValidationTypes.FormVersion.v232;
     using Xunit;
     public class ZiadostXmlTests
     {
